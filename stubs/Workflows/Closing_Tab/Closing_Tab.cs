@@ -1,0 +1,7 @@
+// Stand-in for the workflow compiled from Closing_Tab.xaml.
+namespace IMDB_Bot
+{
+    public class Closing_Tab : System.Activities.Activity
+    {
+    }
+}
